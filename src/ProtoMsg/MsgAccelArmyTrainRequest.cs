@@ -1,0 +1,25 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace ProtoMsg {
+  [Serializable, ProtoContract(Name=@"MsgAccelArmyTrainRequest")]
+  public class MsgAccelArmyTrainRequest : IExtensible {
+    
+    private IExtension extensionObject;
+    private uint _buildUid = default(uint);
+    
+    /// <summary>
+    /// This is the only field. A buildUid of 0 is omitted, so the message then has an empty body.
+    /// </summary>
+    [ProtoMember(1, IsRequired = false, Name=@"buildUid", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(uint))]
+    public uint buildUid {
+      get { return _buildUid; }
+      set { _buildUid = value; }
+    }
+    IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+}
