@@ -1,3 +1,5 @@
+// Partial copy of types that the protobuf-net package holds; kept out of the build (see README).
+#if PROTOBUF_NET_SOURCE
 namespace ProtoBuf
 {
 
@@ -180,6 +182,7 @@ namespace ProtoBuf.Serializers
     IProtoSerializer Serializer { get; }
   }
 }
+#endif
 
 namespace ProtoMsg 
 {

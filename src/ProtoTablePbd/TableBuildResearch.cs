@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using scm;
+using scm = global::System.ComponentModel;
 
 namespace ProtoTablePbd
 {
