@@ -125,10 +125,9 @@ namespace Protocol.Tests
                 GuildTypeId.Guild.MsgCreateGuildRequest, LoginTypeId.Login.MsgLoginVerifyAccount_ver2_SC, MapTypeId.Map.SceneBaseInfoRequest,
                 PvPTypeId.PvP.MsgBattlePvPGetCurrentBattleRequest, MobaTypeId.Moba.MsgMobaSceneEntrysInfoRequest })
             {
-                var stream = new MemoryStream();
-                Serializer.NonGeneric.Serialize(stream, id);
-                Assert.Equal((1, WireType.Variant), Wire.Keys(stream.ToArray()).Single());
-                Assert.Equal(System.Convert.ToInt32(id), Wire.Read<int>(stream.ToArray()));
+                byte[] bytes = Wire.Bytes(id);
+                Assert.Equal((1, WireType.Variant), Wire.Keys(bytes).Single());
+                Assert.Equal(System.Convert.ToInt32(id), Wire.Read<int>(bytes));
             }
 
             var chest = new MsgChestEnterRequest { type = ChestType.ect_senior, buycount = 1 };

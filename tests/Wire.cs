@@ -64,7 +64,6 @@ namespace Protocol.Tests
                 {
                     var item = kind.GetGenericArguments()[0];
                     var list = (IList)property.GetValue(message);
-                    if (list == null) { list = (IList)Activator.CreateInstance(kind); property.SetValue(message, list); }
                     if (depth < 3 || !IsMessage(item))
                         for (int i = 0; i < 2; i++) list.Add(Value(item, null, depth, i));
                 }
